@@ -114,6 +114,8 @@ namespace pontoIndividual
 		{
 			controleEvento te = controleEvento.Instancia;
 			te.delMapemanetoEvento();
+			// Under Mono a tray icon still shown at exit can keep the process from ending.
+			notifyIcon.Visible = false;
 		}
 		void MainForm_SizeChanged(object sender, EventArgs e)
 		{
@@ -235,9 +237,9 @@ namespace pontoIndividual
 					// CopyTo with overwrite set to false throws if a backup already exists for
 					// that date, and the temp file is then left behind.
 					if(cfg.PastaBackupPendrive.Length > 0)
-						arquivo.CopyTo(cfg.PastaBackupPendrive + "\\" + fileName, false);
+						arquivo.CopyTo(System.IO.Path.Combine(cfg.PastaBackupPendrive, fileName), false);
 					if(cfg.PastaBackupRede.Length > 0)
-						arquivo.CopyTo(cfg.PastaBackupRede + "\\" + fileName, false);
+						arquivo.CopyTo(System.IO.Path.Combine(cfg.PastaBackupRede, fileName), false);
 					arquivo.Delete();
 					
 					if(cfg.PastaBackupDocumentacao.Length > 0) {
@@ -245,9 +247,9 @@ namespace pontoIndividual
 						ZipUtil.ZiparDiretorio(cfg.PastaBackupDocumentacao, "c:\\dados\\tmp_" + fileName);
 						arquivo = new System.IO.FileInfo("c:\\dados\\tmp_" + fileName);
 						if(cfg.PastaBackupPendrive.Length > 0)
-							arquivo.CopyTo(cfg.PastaBackupPendrive + "\\" + fileName, false);
+							arquivo.CopyTo(System.IO.Path.Combine(cfg.PastaBackupPendrive, fileName), false);
 						if(cfg.PastaBackupRede.Length > 0)
-							arquivo.CopyTo(cfg.PastaBackupRede + "\\" + fileName, false);
+							arquivo.CopyTo(System.IO.Path.Combine(cfg.PastaBackupRede, fileName), false);
 						arquivo.Delete();						
 					}
 				}
