@@ -47,12 +47,11 @@ namespace pontoIndividual
 			return (T)f.Controls.Find(nome, true).Single();
 		}
 		
-		MainForm iniciar()
+		void iniciar()
 		{
 			form = new MainForm();
 			form.Show();
 			esperar(() => false, 300);
-			return form;
 		}
 		
 		void menu(string texto)
