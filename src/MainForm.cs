@@ -158,8 +158,11 @@ namespace pontoIndividual
 		}
 		void ToolStripMenuItem1Click(object sender, EventArgs e)
 		{
-			if(frm == null || frm.IsDisposed)
+			if(frm == null || frm.IsDisposed) {
 				frm = new frmConfiguracoes();
+				// The alert and backup times saved there apply without a restart.
+				frm.FormClosed += delegate { carregarConfiguracao(); };
+			}
 			frm.Show();
 		}
 		
@@ -235,22 +238,28 @@ namespace pontoIndividual
 					ZipUtil.ZiparDiretorio(cfg.PastaBackup, "c:\\dados\\tmp_" + fileName);
 					System.IO.FileInfo arquivo = new System.IO.FileInfo("c:\\dados\\tmp_" + fileName);
 					// CopyTo with overwrite set to false throws if a backup already exists for
-					// that date, and the temp file is then left behind.
-					if(cfg.PastaBackupPendrive.Length > 0)
-						arquivo.CopyTo(System.IO.Path.Combine(cfg.PastaBackupPendrive, fileName), false);
-					if(cfg.PastaBackupRede.Length > 0)
-						arquivo.CopyTo(System.IO.Path.Combine(cfg.PastaBackupRede, fileName), false);
-					arquivo.Delete();
+					// that date; the temp file is deleted all the same.
+					try {
+						if(cfg.PastaBackupPendrive.Length > 0)
+							arquivo.CopyTo(System.IO.Path.Combine(cfg.PastaBackupPendrive, fileName), false);
+						if(cfg.PastaBackupRede.Length > 0)
+							arquivo.CopyTo(System.IO.Path.Combine(cfg.PastaBackupRede, fileName), false);
+					} finally {
+						arquivo.Delete();
+					}
 					
 					if(cfg.PastaBackupDocumentacao.Length > 0) {
 						fileName = "backup_docs_" + DateTime.Now.ToString("yyyyMMdd") + ".zip";
 						ZipUtil.ZiparDiretorio(cfg.PastaBackupDocumentacao, "c:\\dados\\tmp_" + fileName);
 						arquivo = new System.IO.FileInfo("c:\\dados\\tmp_" + fileName);
-						if(cfg.PastaBackupPendrive.Length > 0)
-							arquivo.CopyTo(System.IO.Path.Combine(cfg.PastaBackupPendrive, fileName), false);
-						if(cfg.PastaBackupRede.Length > 0)
-							arquivo.CopyTo(System.IO.Path.Combine(cfg.PastaBackupRede, fileName), false);
-						arquivo.Delete();						
+						try {
+							if(cfg.PastaBackupPendrive.Length > 0)
+								arquivo.CopyTo(System.IO.Path.Combine(cfg.PastaBackupPendrive, fileName), false);
+							if(cfg.PastaBackupRede.Length > 0)
+								arquivo.CopyTo(System.IO.Path.Combine(cfg.PastaBackupRede, fileName), false);
+						} finally {
+							arquivo.Delete();
+						}
 					}
 				}
 			} catch (Exception a) {

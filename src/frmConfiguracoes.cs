@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace pontoIndividual
 {
 	/// <summary>
-	/// Edits the values of configuracao; MainForm reads them at start.
+	/// Edits the values of configuracao; MainForm reads them again when this window closes.
 	/// </summary>
 	public partial class frmConfiguracoes : Form
 	{

@@ -54,9 +54,8 @@ namespace pontoIndividual
 				db.open();
 				System.Data.SQLite.SQLiteCommand sql1 = new System.Data.SQLite.SQLiteCommand("SELECT idponto, (select dscponto from tipoPonto where idtipoponto = P.idtipoponto) as dsctipoponto, datahora, observacao " +
 				                                                                              " FROM ponto P WHERE datahora LIKE @dia ", db.conn);
-				// Dates are stored as local-culture text, so a prefix match on dd/MM/yyyy works
-				// only while the culture writes that format first.
-				sql1.Parameters.AddWithValue("@dia", DateTime.Now.ToLocalTime().ToString("dd/MM/yyyy") + "%");
+				// Dates are stored as local-culture text, which starts with the culture's short date.
+				sql1.Parameters.AddWithValue("@dia", DateTime.Now.ToLocalTime().ToShortDateString() + "%");
 				
 				
 				System.Data.SQLite.SQLiteDataReader dt1 = sql1.ExecuteReader();

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -92,15 +93,22 @@ namespace pontoIndividual
 		}
 		
 		[Fact]
-		public void PontoDeOutroDiaNaoEListado()
+		public void PontoDeOutroDiaNaoEListadoEmCulturaQueEscreveOMesPrimeiro()
 		{
-			ponto ontem = new ponto();
-			ontem.Datahora = DateTime.Now.AddDays(-1);
-			ontem.Tipoponto = new tipoPonto(1, "Entrada");
-			ontem.Observacao = "";
-			Assert.True(ontem.register());
-			iniciar();
-			Assert.Empty(linhas(form, "Tipo"));
+			CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+			try {
+				ponto ontem = new ponto();
+				ontem.Datahora = DateTime.Now.AddDays(-1);
+				ontem.Tipoponto = new tipoPonto(1, "Entrada");
+				ontem.Observacao = "";
+				Assert.True(ontem.register());
+				iniciar();
+				registrar("Saída");
+				Assert.Equal(new[] { "Saída" }, linhas(form, "Tipo"));
+			} finally {
+				Thread.CurrentThread.CurrentCulture = cultura;
+			}
 		}
 		
 		[Fact]
