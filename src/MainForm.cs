@@ -297,7 +297,6 @@ namespace pontoIndividual
 			// before the first tick.
 			timer1.Start();
 			tipoPonto pTipo = new tipoPonto();
-			ponto pOnto = new ponto();
 			// DisplayMember and ValueMember match case-insensitively with the DscPonto and
 			// IdtipoPonto properties.
 			cmbTipoPonto.DataSource = pTipo.listAll();
