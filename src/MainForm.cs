@@ -113,7 +113,7 @@ namespace pontoIndividual
 		void MainForm_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			controleEvento te = controleEvento.Instancia;
-			te.delMapemanetoEvento();
+			te.delMapeamentoEvento();
 			// Under Mono a tray icon still shown at exit can keep the process from ending.
 			notifyIcon.Visible = false;
 		}
@@ -139,7 +139,7 @@ namespace pontoIndividual
 				cfg.MapearEventoWindows = estadoConfig.Habilitado;
 			} else {
 				cfg.MapearEventoWindows = estadoConfig.Desabilitado;
-				te.delMapemanetoEvento();
+				te.delMapeamentoEvento();
 			}
 			cfg.gravar();
 		}

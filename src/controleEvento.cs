@@ -31,7 +31,7 @@ namespace pontoIndividual
 			}
 		}
 		
-		public void delMapemanetoEvento() {
+		public void delMapeamentoEvento() {
 			if(evento != null) {
 				SystemEvents.SessionSwitch -= evento;
 				evento = null;
